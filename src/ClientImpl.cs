@@ -5,7 +5,6 @@ using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Text;
-using norlalix.ida.client.IdaWS;
 
 namespace norlalix.ida.client
 {
@@ -38,7 +37,7 @@ namespace norlalix.ida.client
         private static string DownloadURI = "/downloadFileUIDRequired.seam";
         private static string UploadURI = "/uploadFileUIDRequired.seam";
         private static string WSURI = "-ida/IdaWS";
-        private static string KEY = "TRIPLEDES_KEY_PLACEHOLDER";
+        private static string KEY = "1M561RRS30Ywi3fm87QSImPlz47sE52b";
 
         private ClientImpl()
         {

@@ -8,20 +8,20 @@ namespace norlalix.ida.client {
     public partial class IdaWSService {
 
         /// <summary>
-        /// Runs when an asynchronous finnDeler call ends. If j is null, nothing further happens:
+        /// Runs when an asynchronous finnDeler call ends. If finnDelerCompleted is null, nothing further happens:
         /// the reply, any Error and the Cancelled flag are all dropped without being raised or
         /// thrown.
         /// </summary>
         private void OnfinnDelerOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.finnDelerCompleted != null)) {
                 // This cast relies on arg being the InvokeCompletedEventArgs that the protocol
                 // passes to callbacks registered through InvokeAsync; any other object would throw
                 // InvalidCastException here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on as the whole object array, without being opened here. Error
-                // is forwarded inside the args rather than thrown, so a failed call reaches j only
+                // is forwarded inside the args rather than thrown, so a failed call reaches finnDelerCompleted only
                 // through this object.
-                this.j(this, new finnDelerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnDelerCompleted(this, new finnDelerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,14 +89,14 @@ namespace norlalix.ida.client {
         
         /// <summary>
         /// Completion handler for finnDokumenter. A finnDokumenterCompletedEventArgs is built only
-        /// when k is non-null; if nothing is attached, the reply and any error are discarded.
+        /// when finnDokumenterCompleted is non-null; if nothing is attached, the reply and any error are discarded.
         /// </summary>
         private void OnfinnDokumenterOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.finnDokumenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied through unchanged, so a caller can
                 // match this completion to its request by the userState it passed in.
-                this.k(this, new finnDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnDokumenterCompleted(this, new finnDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,15 +155,15 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Wraps the finnEnheter completion, but only when l is non-null; otherwise the outcome
+        /// Wraps the finnEnheter completion, but only when finnEnheterCompleted is non-null; otherwise the outcome
         /// goes nowhere.
         /// </summary>
         private void OnfinnEnheterOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.finnEnheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The args keep Results as the raw object array, together with Error, Cancelled
                 // and the caller's UserState.
-                this.l(this, new finnEnheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnEnheterCompleted(this, new finnEnheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,14 +217,14 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Passes the finnGrupper outcome on only if m is non-null.
+        /// Passes the finnGrupper outcome on only if finnGrupperCompleted is non-null.
         /// </summary>
         private void OnfinnGrupperOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.finnGrupperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds finnGrupperCompletedEventArgs from the four parts of the raw completion,
                 // without inspecting them.
-                this.m(this, new finnGrupperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnGrupperCompleted(this, new finnGrupperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,13 +279,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Handler for job-history completions, active only when n is non-null.
+        /// Handler for job-history completions, active only when finnJobbHistorikkPlanlagtUtfoertCompleted is non-null.
         /// </summary>
         private void OnfinnJobbHistorikkPlanlagtUtfoertOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.finnJobbHistorikkPlanlagtUtfoertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Copies Results, Error, Cancelled and UserState into the operation-specific args.
-                this.n(this, new finnJobbHistorikkPlanlagtUtfoertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnJobbHistorikkPlanlagtUtfoertCompleted(this, new finnJobbHistorikkPlanlagtUtfoertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,13 +339,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Passes the outcome on only when o is non-null.
+        /// Passes the outcome on only when finnJobbSpesifikasjonerCompleted is non-null.
         /// </summary>
         private void OnfinnJobbSpesifikasjonerOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.finnJobbSpesifikasjonerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the raw completion in finnJobbSpesifikasjonerCompletedEventArgs.
-                this.o(this, new finnJobbSpesifikasjonerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnJobbSpesifikasjonerCompleted(this, new finnJobbSpesifikasjonerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,13 +396,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Forwards the outcome only when p is non-null; otherwise it is dropped.
+        /// Forwards the outcome only when finnKommunerCompleted is non-null; otherwise it is dropped.
         /// </summary>
         private void OnfinnKommunerOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.finnKommunerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds finnKommunerCompletedEventArgs from the raw completion.
-                this.p(this, new finnKommunerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnKommunerCompleted(this, new finnKommunerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,13 +453,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Passes the outcome on only if q is non-null.
+        /// Passes the outcome on only if finnKomponenterCompleted is non-null.
         /// </summary>
         private void OnfinnKomponenterOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.finnKomponenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps Results, Error, Cancelled and UserState for the finnKomponenter consumer.
-                this.q(this, new finnKomponenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnKomponenterCompleted(this, new finnKomponenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,13 +511,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Active only when r is non-null.
+        /// Active only when finnMappeDokumenterCompleted is non-null.
         /// </summary>
         private void OnfinnMappeDokumenterOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.finnMappeDokumenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds finnMappeDokumenterCompletedEventArgs from the raw completion.
-                this.r(this, new finnMappeDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnMappeDokumenterCompleted(this, new finnMappeDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,13 +568,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Forwards the outcome only when s is non-null.
+        /// Forwards the outcome only when finnMappeStiCompleted is non-null.
         /// </summary>
         private void OnfinnMappeStiOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.finnMappeStiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the completion in finnMappeStiCompletedEventArgs.
-                this.s(this, new finnMappeStiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnMappeStiCompleted(this, new finnMappeStiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -625,13 +625,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Only acts when t is non-null.
+        /// Only acts when finnMapperCompleted is non-null.
         /// </summary>
         private void OnfinnMapperOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.finnMapperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds finnMapperCompletedEventArgs from the raw completion.
-                this.t(this, new finnMapperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnMapperCompleted(this, new finnMapperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -682,13 +682,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Forwards the outcome only when u is non-null.
+        /// Forwards the outcome only when finnOmraaderCompleted is non-null.
         /// </summary>
         private void OnfinnOmraaderOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.finnOmraaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the outcome in finnOmraaderCompletedEventArgs.
-                this.u(this, new finnOmraaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnOmraaderCompleted(this, new finnOmraaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -739,13 +739,13 @@ namespace norlalix.ida.client {
         }
         
         /// <summary>
-        /// Active only when v is non-null; otherwise the result is dropped.
+        /// Active only when finnProsjekterCompleted is non-null; otherwise the result is dropped.
         /// </summary>
         private void OnfinnProsjekterOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.finnProsjekterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds finnProsjekterCompletedEventArgs from the raw completion.
-                this.v(this, new finnProsjekterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnProsjekterCompleted(this, new finnProsjekterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

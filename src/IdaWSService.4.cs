@@ -31,16 +31,16 @@ namespace norlalix.ida.client {
         
         /// <summary>
         /// Runs when InvokeAsync finishes, whether the call succeeded, failed or was cancelled; arg
-        /// is always the InvokeCompletedEventArgs the base class built for that call. When w is
+        /// is always the InvokeCompletedEventArgs the base class built for that call. When finnProsjekter2Completed is
         /// null the outcome, including any error, is dropped and nothing is reported.
         /// </summary>
         private void OnfinnProsjekter2OperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.finnProsjekter2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The whole Results array, the Error, the Cancelled flag and the caller's
                 // UserState are handed on unchanged in a finnProsjekter2CompletedEventArgs, with
                 // this client as the sender.
-                this.w(this, new finnProsjekter2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnProsjekter2Completed(this, new finnProsjekter2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,11 +105,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnfinnRammebetingelserOperationCompleted(object arg) {
-            // Reports only when x is non-null; otherwise the outcome, an error included, is
+            // Reports only when finnRammebetingelserCompleted is non-null; otherwise the outcome, an error included, is
             // discarded without notice.
-            if ((this.x != null)) {
+            if ((this.finnRammebetingelserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new finnRammebetingelserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnRammebetingelserCompleted(this, new finnRammebetingelserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,10 +170,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnfinnRammebetingelser2OperationCompleted(object arg) {
-            // The outcome goes to y only; without it the completion is ignored.
-            if ((this.y != null)) {
+            // The outcome goes to finnRammebetingelser2Completed only; without it the completion is ignored.
+            if ((this.finnRammebetingelser2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new finnRammebetingelser2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnRammebetingelser2Completed(this, new finnRammebetingelser2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,10 +227,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnfinnSlettedeDokumenterOperationCompleted(object arg) {
-            // Nothing is reported unless z is non-null.
-            if ((this.z != null)) {
+            // Nothing is reported unless finnSlettedeDokumenterCompleted is non-null.
+            if ((this.finnSlettedeDokumenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new finnSlettedeDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnSlettedeDokumenterCompleted(this, new finnSlettedeDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,10 +281,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnfinnUtsjekkedeDokumenterOperationCompleted(object arg) {
-            // The completed arguments are built and passed on only when aa is non-null.
-            if ((this.aa != null)) {
+            // The completed arguments are built and passed on only when finnUtsjekkedeDokumenterCompleted is non-null.
+            if ((this.finnUtsjekkedeDokumenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new finnUtsjekkedeDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnUtsjekkedeDokumenterCompleted(this, new finnUtsjekkedeDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,10 +331,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnfinnUtstyrOperationCompleted(object arg) {
-            // When ab is null the finished call is ignored, its error included.
-            if ((this.ab != null)) {
+            // When finnUtstyrCompleted is null the finished call is ignored, its error included.
+            if ((this.finnUtstyrCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new finnUtstyrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.finnUtstyrCompleted(this, new finnUtstyrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,10 +388,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnfjernMappeTilknytningerOperationCompleted(object arg) {
-            // The outcome reaches ac only when ac is non-null.
-            if ((this.ac != null)) {
+            // The outcome reaches fjernMappeTilknytningerCompleted only when fjernMappeTilknytningerCompleted is non-null.
+            if ((this.fjernMappeTilknytningerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new fjernMappeTilknytningerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fjernMappeTilknytningerCompleted(this, new fjernMappeTilknytningerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -439,10 +439,10 @@ namespace norlalix.ida.client {
         }
         
         private void OngjenopprettDokumentOperationCompleted(object arg) {
-            // Skips reporting when ad is null.
-            if ((this.ad != null)) {
+            // Skips reporting when gjenopprettDokumentCompleted is null.
+            if ((this.gjenopprettDokumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new gjenopprettDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gjenopprettDokumentCompleted(this, new gjenopprettDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,10 +487,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentDokumentOperationCompleted(object arg) {
-            // Nothing is reported unless ae is non-null.
-            if ((this.ae != null)) {
+            // Nothing is reported unless hentDokumentCompleted is non-null.
+            if ((this.hentDokumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new hentDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentDokumentCompleted(this, new hentDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,10 +537,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentDokumentDataOperationCompleted(object arg) {
-            // Only af receives the outcome; when it is null the completion is dropped.
-            if ((this.af != null)) {
+            // Only hentDokumentDataCompleted receives the outcome; when it is null the completion is dropped.
+            if ((this.hentDokumentDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new hentDokumentDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentDokumentDataCompleted(this, new hentDokumentDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,10 +585,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentDokumentMalOperationCompleted(object arg) {
-            // Forwards only when ag is non-null.
-            if ((this.ag != null)) {
+            // Forwards only when hentDokumentMalCompleted is non-null.
+            if ((this.hentDokumentMalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new hentDokumentMalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentDokumentMalCompleted(this, new hentDokumentMalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -635,10 +635,10 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentDokumentMetaOperationCompleted(object arg) {
-            // The outcome is dropped when ah is null.
-            if ((this.ah != null)) {
+            // The outcome is dropped when hentDokumentMetaCompleted is null.
+            if ((this.hentDokumentMetaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new hentDokumentMetaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentDokumentMetaCompleted(this, new hentDokumentMetaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -691,13 +691,13 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentDokumentRettigheterOperationCompleted(object arg) {
-            // Only ai receives the outcome; without it the call's result and any error go
+            // Only hentDokumentRettigheterCompleted receives the outcome; without it the call's result and any error go
             // unreported.
-            if ((this.ai != null)) {
+            if ((this.hentDokumentRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged, with this
                 // client as the sender.
-                this.ai(this, new hentDokumentRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentDokumentRettigheterCompleted(this, new hentDokumentRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

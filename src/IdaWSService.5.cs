@@ -76,16 +76,16 @@ namespace norlalix.ida.client {
         /// user state.
         /// </summary>
         private void OnhentDokumentVersjonerOperationCompleted(object arg) {
-            // When aj is null, the outcome of the call is dropped here, including any Error, and
+            // When hentDokumentVersjonerCompleted is null, the outcome of the call is dropped here, including any Error, and
             // nothing else happens.
-            if ((this.aj != null)) {
+            if ((this.hentDokumentVersjonerCompleted != null)) {
                 // The cast matches what InvokeAsync hands its callback, so it holds whenever this
                 // method is reached through the cached delegate.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Calls aj with this client and the four completion values, repackaged as
+                // Calls hentDokumentVersjonerCompleted with this client and the four completion values, repackaged as
                 // hentDokumentVersjonerCompletedEventArgs; the untyped Results array is passed
                 // along as it is.
-                this.aj(this, new hentDokumentVersjonerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentDokumentVersjonerCompleted(this, new hentDokumentVersjonerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,13 +143,13 @@ namespace norlalix.ida.client {
         /// the same way as the other operations.
         /// </summary>
         private void OnhentDokumentkoblingerOperationCompleted(object arg) {
-            // With ak unset, the links result and any error are discarded.
-            if ((this.ak != null)) {
+            // With hentDokumentkoblingerCompleted unset, the links result and any error are discarded.
+            if ((this.hentDokumentkoblingerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps the results, error, cancel flag and user state in
                 // hentDokumentkoblingerCompletedEventArgs and passes them, with this client as
-                // sender, to ak.
-                this.ak(this, new hentDokumentkoblingerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // sender, to hentDokumentkoblingerCompleted.
+                this.hentDokumentkoblingerCompleted(this, new hentDokumentkoblingerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,12 +202,12 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentGruppeEnheterOperationCompleted(object arg) {
-            // al decides whether the group-units result goes anywhere; when it is null, nothing is
+            // hentGruppeEnheterCompleted decides whether the group-units result goes anywhere; when it is null, nothing is
             // passed on.
-            if ((this.al != null)) {
+            if ((this.hentGruppeEnheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Forwards the completion values to al as hentGruppeEnheterCompletedEventArgs.
-                this.al(this, new hentGruppeEnheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Forwards the completion values to hentGruppeEnheterCompleted as hentGruppeEnheterCompletedEventArgs.
+                this.hentGruppeEnheterCompleted(this, new hentGruppeEnheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,11 +260,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentGruppeRettigheterOperationCompleted(object arg) {
-            // If am is null, the group-rights completion is ignored.
-            if ((this.am != null)) {
+            // If hentGruppeRettigheterCompleted is null, the group-rights completion is ignored.
+            if ((this.hentGruppeRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Repackages the completion into hentGruppeRettigheterCompletedEventArgs for am.
-                this.am(this, new hentGruppeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Repackages the completion into hentGruppeRettigheterCompletedEventArgs for hentGruppeRettigheterCompleted.
+                this.hentGruppeRettigheterCompleted(this, new hentGruppeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,11 +314,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentJobTechDataOperationCompleted(object arg) {
-            // When an is null, the job technical-data result and any error are dropped.
-            if ((this.an != null)) {
+            // When hentJobTechDataCompleted is null, the job technical-data result and any error are dropped.
+            if ((this.hentJobTechDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Delivers the completion to an as hentJobTechDataCompletedEventArgs.
-                this.an(this, new hentJobTechDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Delivers the completion to hentJobTechDataCompleted as hentJobTechDataCompletedEventArgs.
+                this.hentJobTechDataCompleted(this, new hentJobTechDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,11 +366,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentMappeDataOperationCompleted(object arg) {
-            // ao must be set for folder-data results to be passed on.
-            if ((this.ao != null)) {
+            // hentMappeDataCompleted must be set for folder-data results to be passed on.
+            if ((this.hentMappeDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Hands this client and hentMappeDataCompletedEventArgs to ao.
-                this.ao(this, new hentMappeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Hands this client and hentMappeDataCompletedEventArgs to hentMappeDataCompleted.
+                this.hentMappeDataCompleted(this, new hentMappeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,11 +420,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentMappeRettigheterOperationCompleted(object arg) {
-            // With ap null, the folder-rights outcome is not reported.
-            if ((this.ap != null)) {
+            // With hentMappeRettigheterCompleted null, the folder-rights outcome is not reported.
+            if ((this.hentMappeRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Passes the folder-rights completion to ap.
-                this.ap(this, new hentMappeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Passes the folder-rights completion to hentMappeRettigheterCompleted.
+                this.hentMappeRettigheterCompleted(this, new hentMappeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,11 +473,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentMappeTilknytningOperationCompleted(object arg) {
-            // aq being null means the folder-link completion is discarded.
-            if ((this.aq != null)) {
+            // hentMappeTilknytningCompleted being null means the folder-link completion is discarded.
+            if ((this.hentMappeTilknytningCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Forwards the folder-link completion to aq.
-                this.aq(this, new hentMappeTilknytningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Forwards the folder-link completion to hentMappeTilknytningCompleted.
+                this.hentMappeTilknytningCompleted(this, new hentMappeTilknytningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,11 +526,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentMapperOperationCompleted(object arg) {
-            // The folder-list result reaches code only if ar is set.
-            if ((this.ar != null)) {
+            // The folder-list result reaches code only if hentMapperCompleted is set.
+            if ((this.hentMapperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Passes hentMapperCompletedEventArgs to ar.
-                this.ar(this, new hentMapperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Passes hentMapperCompletedEventArgs to hentMapperCompleted.
+                this.hentMapperCompleted(this, new hentMapperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -578,11 +578,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentMiniatyrOperationCompleted(object arg) {
-            // When at is null, the thumbnail completion goes nowhere.
-            if ((this.at != null)) {
+            // When hentMiniatyrCompleted is null, the thumbnail completion goes nowhere.
+            if ((this.hentMiniatyrCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Delivers the thumbnail completion to at.
-                this.at(this, new hentMiniatyrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Delivers the thumbnail completion to hentMiniatyrCompleted.
+                this.hentMiniatyrCompleted(this, new hentMiniatyrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -631,11 +631,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentMiniatyrBilderOperationCompleted(object arg) {
-            // au must be set for batch thumbnail results to be passed on.
-            if ((this.au != null)) {
+            // hentMiniatyrBilderCompleted must be set for batch thumbnail results to be passed on.
+            if ((this.hentMiniatyrBilderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Hands the batch thumbnail completion to au.
-                this.au(this, new hentMiniatyrBilderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Hands the batch thumbnail completion to hentMiniatyrBilderCompleted.
+                this.hentMiniatyrBilderCompleted(this, new hentMiniatyrBilderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -682,11 +682,11 @@ namespace norlalix.ida.client {
         }
         
         private void OnhentRettighetsGruppeOperationCompleted(object arg) {
-            // With av null, the rights-group completion is dropped.
-            if ((this.av != null)) {
+            // With hentRettighetsGruppeCompleted null, the rights-group completion is dropped.
+            if ((this.hentRettighetsGruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Forwards the rights-group completion to av.
-                this.av(this, new hentRettighetsGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                // Forwards the rights-group completion to hentRettighetsGruppeCompleted.
+                this.hentRettighetsGruppeCompleted(this, new hentRettighetsGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

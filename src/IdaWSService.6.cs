@@ -51,15 +51,15 @@ namespace norlalix.ida.client {
         /// array, the error, the cancel flag and the caller's state.
         /// </summary>
         private void OnhentRettighetsGrupperOperationCompleted(object arg) {
-            // When aw is null, no arguments object is built and the outcome, success or error, is
-            // dropped without notice. A value must be assigned to aw before the call is started
+            // When hentRettighetsGrupperCompleted is null, no arguments object is built and the outcome, success or error, is
+            // dropped without notice. A value must be assigned to hentRettighetsGrupperCompleted before the call is started
             // for the result to be seen.
-            if ((this.aw != null)) {
+            if ((this.hentRettighetsGrupperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The four raw values are copied unchanged into
                 // hentRettighetsGrupperCompletedEventArgs. Nothing here unwraps Results or
                 // inspects Error; both pass through exactly as InvokeAsync delivered them.
-                this.aw(this, new hentRettighetsGrupperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentRettighetsGrupperCompleted(this, new hentRettighetsGrupperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,12 +127,12 @@ namespace norlalix.ida.client {
         /// if the call succeeded, hold the rettigheter array at index 0.
         /// </summary>
         private void OnhentStandardDokumentRettigheterOperationCompleted(object arg) {
-            // When ax is not set, the reply or its error is discarded here.
-            if ((this.ax != null)) {
+            // When hentStandardDokumentRettigheterCompleted is not set, the reply or its error is discarded here.
+            if ((this.hentStandardDokumentRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw array, error, cancel flag and user state are handed over unchanged. A
                 // cancelled call still reaches this line with Cancelled set.
-                this.ax(this, new hentStandardDokumentRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentStandardDokumentRettigheterCompleted(this, new hentStandardDokumentRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,12 +190,12 @@ namespace norlalix.ida.client {
         /// This handles completion for hentSupportData only.
         /// </summary>
         private void OnhentSupportDataOperationCompleted(object arg) {
-            // If ay is null, the result is never passed on.
-            if ((this.ay != null)) {
+            // If hentSupportDataCompleted is null, the result is never passed on.
+            if ((this.hentSupportDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments wrap the raw values. The user state given to the
                 // two-argument overload reappears here as UserState.
-                this.ay(this, new hentSupportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentSupportDataCompleted(this, new hentSupportDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,11 +249,11 @@ namespace norlalix.ida.client {
         /// Completion entry point for hentTegningsnummer.
         /// </summary>
         private void OnhentTegningsnummerOperationCompleted(object arg) {
-            // With az unset, nothing is raised and the outcome is lost.
-            if ((this.az != null)) {
+            // With hentTegningsnummerCompleted unset, nothing is raised and the outcome is lost.
+            if ((this.hentTegningsnummerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw values pass through unchanged into hentTegningsnummerCompletedEventArgs.
-                this.az(this, new hentTegningsnummerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hentTegningsnummerCompleted(this, new hentTegningsnummerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,13 +308,13 @@ namespace norlalix.ida.client {
         /// This handles completion of kopierDokumentEgenskaper.
         /// </summary>
         private void OnkopierDokumentEgenskaperOperationCompleted(object arg) {
-            // The check against null keeps ba from being invoked when nothing is assigned. The
+            // The check against null keeps kopierDokumentEgenskaperCompleted from being invoked when nothing is assigned. The
             // result is then dropped.
-            if ((this.ba != null)) {
+            if ((this.kopierDokumentEgenskaperCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This copies Results, Error, Cancelled and UserState into the typed arguments
                 // without inspecting them.
-                this.ba(this, new kopierDokumentEgenskaperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kopierDokumentEgenskaperCompleted(this, new kopierDokumentEgenskaperCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -368,11 +368,11 @@ namespace norlalix.ida.client {
         /// Completion entry point for kopierMappeStruktur.
         /// </summary>
         private void OnkopierMappeStrukturOperationCompleted(object arg) {
-            // Nothing is raised when bb is null.
-            if ((this.bb != null)) {
+            // Nothing is raised when kopierMappeStrukturCompleted is null.
+            if ((this.kopierMappeStrukturCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results are wrapped as kopierMappeStrukturCompletedEventArgs.
-                this.bb(this, new kopierMappeStrukturCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kopierMappeStrukturCompleted(this, new kopierMappeStrukturCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,11 +425,11 @@ namespace norlalix.ida.client {
         /// Completion for lagreDistrGrupperRettigheter.
         /// </summary>
         private void OnlagreDistrGrupperRettigheterOperationCompleted(object arg) {
-            // If bc is unset, the outcome is not passed on.
-            if ((this.bc != null)) {
+            // If lagreDistrGrupperRettigheterCompleted is unset, the outcome is not passed on.
+            if ((this.lagreDistrGrupperRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw values are forwarded unchanged.
-                this.bc(this, new lagreDistrGrupperRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreDistrGrupperRettigheterCompleted(this, new lagreDistrGrupperRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,11 +482,11 @@ namespace norlalix.ida.client {
         /// Completion for lagreDokumentData.
         /// </summary>
         private void OnlagreDokumentDataOperationCompleted(object arg) {
-            // Without bd, the outcome is dropped.
-            if ((this.bd != null)) {
+            // Without lagreDokumentDataCompleted, the outcome is dropped.
+            if ((this.lagreDokumentDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw values are wrapped as lagreDokumentDataCompletedEventArgs.
-                this.bd(this, new lagreDokumentDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreDokumentDataCompleted(this, new lagreDokumentDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,11 +537,11 @@ namespace norlalix.ida.client {
         /// Completion for lagreDokumentMeta.
         /// </summary>
         private void OnlagreDokumentMetaOperationCompleted(object arg) {
-            // If be is null, the result is discarded.
-            if ((this.be != null)) {
+            // If lagreDokumentMetaCompleted is null, the result is discarded.
+            if ((this.lagreDokumentMetaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw values pass through unchanged.
-                this.be(this, new lagreDokumentMetaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreDokumentMetaCompleted(this, new lagreDokumentMetaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -593,11 +593,11 @@ namespace norlalix.ida.client {
         /// Completion for lagreDokumentgruppe.
         /// </summary>
         private void OnlagreDokumentgruppeOperationCompleted(object arg) {
-            // With bf unset, nothing is raised.
-            if ((this.bf != null)) {
+            // With lagreDokumentgruppeCompleted unset, nothing is raised.
+            if ((this.lagreDokumentgruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw values are wrapped as lagreDokumentgruppeCompletedEventArgs.
-                this.bf(this, new lagreDokumentgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreDokumentgruppeCompleted(this, new lagreDokumentgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -648,11 +648,11 @@ namespace norlalix.ida.client {
         /// Completion for lagreGruppe.
         /// </summary>
         private void OnlagreGruppeOperationCompleted(object arg) {
-            // Without bg, the outcome is dropped.
-            if ((this.bg != null)) {
+            // Without lagreGruppeCompleted, the outcome is dropped.
+            if ((this.lagreGruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw values are forwarded unchanged.
-                this.bg(this, new lagreGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreGruppeCompleted(this, new lagreGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -703,11 +703,11 @@ namespace norlalix.ida.client {
         /// Completion for lagreGruppeMedlem.
         /// </summary>
         private void OnlagreGruppeMedlemOperationCompleted(object arg) {
-            // If bh is null, the result is discarded.
-            if ((this.bh != null)) {
+            // If lagreGruppeMedlemCompleted is null, the result is discarded.
+            if ((this.lagreGruppeMedlemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw values are wrapped unchanged.
-                this.bh(this, new lagreGruppeMedlemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreGruppeMedlemCompleted(this, new lagreGruppeMedlemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -760,12 +760,12 @@ namespace norlalix.ida.client {
         /// Completion for lagreJobTechData.
         /// </summary>
         private void OnlagreJobTechDataOperationCompleted(object arg) {
-            // With bi unset, the outcome is not passed on.
-            if ((this.bi != null)) {
+            // With lagreJobTechDataCompleted unset, the outcome is not passed on.
+            if ((this.lagreJobTechDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass unchanged into
                 // lagreJobTechDataCompletedEventArgs.
-                this.bi(this, new lagreJobTechDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreJobTechDataCompleted(this, new lagreJobTechDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

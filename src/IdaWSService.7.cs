@@ -39,9 +39,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnlagreMappeOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.lagreMappeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new lagreMappeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreMappeCompleted(this, new lagreMappeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -76,9 +76,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnlagreMappeRettigheterOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.lagreMappeRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new lagreMappeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreMappeRettigheterCompleted(this, new lagreMappeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +113,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnlagreRettigheterOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.lagreRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new lagreRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreRettigheterCompleted(this, new lagreRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnlagreStandardGruppeOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.lagreStandardGruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new lagreStandardGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lagreStandardGruppeCompleted(this, new lagreStandardGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnloggInnOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.loggInnCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new loggInnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loggInnCompleted(this, new loggInnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnloggInnMedPassordOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.loggInnMedPassordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new loggInnMedPassordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loggInnMedPassordCompleted(this, new loggInnMedPassordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnopprettDokumentOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.opprettDokumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new opprettDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opprettDokumentCompleted(this, new opprettDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnopprettDokumentMetaOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.opprettDokumentMetaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new opprettDokumentMetaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opprettDokumentMetaCompleted(this, new opprettDokumentMetaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnopprettDokumentgruppeOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.opprettDokumentgruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new opprettDokumentgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opprettDokumentgruppeCompleted(this, new opprettDokumentgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnopprettGruppeOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.opprettGruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new opprettGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opprettGruppeCompleted(this, new opprettGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnopprettMappeOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.opprettMappeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new opprettMappeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opprettMappeCompleted(this, new opprettMappeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnopprettMappeTilknytningOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.opprettMappeTilknytningCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new opprettMappeTilknytningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opprettMappeTilknytningCompleted(this, new opprettMappeTilknytningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnsettJobTechTilgangOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.settJobTechTilgangCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new settJobTechTilgangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.settJobTechTilgangCompleted(this, new settJobTechTilgangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

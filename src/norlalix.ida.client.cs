@@ -37,9 +37,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettDistrGrupperRettigheterOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.slettDistrGrupperRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new slettDistrGrupperRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettDistrGrupperRettigheterCompleted(this, new slettDistrGrupperRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettDokumentOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.slettDokumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new slettDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettDokumentCompleted(this, new slettDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettDokumenterOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.slettDokumenterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new slettDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettDokumenterCompleted(this, new slettDokumenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettDokumentgruppeOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.slettDokumentgruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new slettDokumentgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettDokumentgruppeCompleted(this, new slettDokumentgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettGruppeMedlemOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.slettGruppeMedlemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new slettGruppeMedlemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettGruppeMedlemCompleted(this, new slettGruppeMedlemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettJobTechDataOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.slettJobTechDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new slettJobTechDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettJobTechDataCompleted(this, new slettJobTechDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettMappeOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.slettMappeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new slettMappeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettMappeCompleted(this, new slettMappeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettMappeRettigheterOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.slettMappeRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new slettMappeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettMappeRettigheterCompleted(this, new slettMappeRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettMappeTilknytningOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.slettMappeTilknytningCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new slettMappeTilknytningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettMappeTilknytningCompleted(this, new slettMappeTilknytningCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettRettigheterOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.slettRettigheterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new slettRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettRettigheterCompleted(this, new slettRettigheterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettRettighetsgruppeOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.slettRettighetsgruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new slettRettighetsgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettRettighetsgruppeCompleted(this, new slettRettighetsgruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnslettStandardGruppeOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.slettStandardGruppeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new slettStandardGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.slettStandardGruppeCompleted(this, new slettStandardGruppeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,9 +542,9 @@ namespace norlalix.ida.client {
         }
         
         private void OnterminerDokumentOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.terminerDokumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new terminerDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.terminerDokumentCompleted(this, new terminerDokumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
