@@ -138,6 +138,7 @@ namespace IdaServer
                     w.WriteStartElement("soap", "Fault", SoapNs);
                     w.WriteElementString("faultcode", "soap:Server");
                     w.WriteElementString("faultstring", e.Message);
+                    w.WriteElementString("detail", "");
                     w.WriteEndElement();
                 });
                 return;
