@@ -25,7 +25,7 @@ public class JobTests
     static ClientImpl Client { get { return ClientImpl.Instance; } }
 
     /// <summary>Logs in as kari (ansattnr 42, unit 310) and fills ClientAccess as a caller does.</summary>
-    public static void LoggInnSomKari()
+    static void LoggInnSomKari()
     {
         ClientAccess.UId = Client.LoggInn("kari", "hemmelig");
         supportData support = Client.HentSupportData();
@@ -452,7 +452,7 @@ public class JobTests
         Assert.Equal(206, proxy.EndfinnAnsatt(call).ansatt.orgEnhet);
     }
 
-    public void Completed(object sender, AsyncCompletedEventArgs e)
+    void Completed(object sender, AsyncCompletedEventArgs e)
     {
         lock (completed)
             completed.Add(e.GetType().Name);
@@ -473,7 +473,7 @@ public class JobTests
         foreach (string op in operations)
         {
             EventInfo ev = typeof(IdaWSService).GetEvent(op + "Completed");
-            ev.AddEventHandler(proxy, Delegate.CreateDelegate(ev.EventHandlerType, this, GetType().GetMethod("Completed")));
+            ev.AddEventHandler(proxy, Delegate.CreateDelegate(ev.EventHandlerType, this, GetType().GetMethod("Completed", BindingFlags.NonPublic | BindingFlags.Instance)));
             MethodInfo call = typeof(IdaWSService).GetMethod(op + "Async", new[] { typeof(IdaWSService).GetMethod(op).GetParameters()[0].ParameterType });
             call.Invoke(proxy, new[] { Activator.CreateInstance(call.GetParameters()[0].ParameterType) });
         }

@@ -85,6 +85,7 @@ namespace IdaServer
             listener.Close();
         }
 
+        /// <summary>Handles one request at a time, so Archive needs no locking.</summary>
         void Listen()
         {
             while (listener.IsListening)
@@ -123,11 +124,8 @@ namespace IdaServer
                 if (!operations.TryGetValue(name, out op))
                     throw new InvalidOperationException("Unknown operation " + name);
                 object request = ((object[])op.Request.Deserialize(reader))[0];
-                lock (archive)
-                {
-                    archive.Caller = archive.CheckUid(name, request);
-                    reply = op.Handler.Invoke(archive, new[] { request });
-                }
+                archive.Caller = archive.CheckUid(name, request);
+                reply = op.Handler.Invoke(archive, new[] { request });
             }
             catch (Exception e)
             {
@@ -182,23 +180,20 @@ namespace IdaServer
             }
             int.TryParse(query.ContainsKey("dokumentId") ? query["dokumentId"] : "", out dokumentId);
             int.TryParse(query.ContainsKey("versjonsId") ? query["versjonsId"] : "", out versjonsId);
-            lock (archive)
+            if (upload)
             {
-                if (upload)
-                {
-                    archive.StoreFile(dokumentId, versjonsId, ReadFilePart(context.Request));
-                    return;
-                }
-                byte[] data = archive.File(dokumentId, versjonsId);
-                if (data == null)
-                {
-                    context.Response.StatusCode = 404;
-                    return;
-                }
-                context.Response.ContentType = "application/octet-stream";
-                context.Response.ContentLength64 = data.Length;
-                context.Response.OutputStream.Write(data, 0, data.Length);
+                archive.StoreFile(dokumentId, versjonsId, ReadFilePart(context.Request));
+                return;
             }
+            byte[] data = archive.File(dokumentId, versjonsId);
+            if (data == null)
+            {
+                context.Response.StatusCode = 404;
+                return;
+            }
+            context.Response.ContentType = "application/octet-stream";
+            context.Response.ContentLength64 = data.Length;
+            context.Response.OutputStream.Write(data, 0, data.Length);
         }
 
         /// <summary>The bytes of the multipart part named "file".</summary>
