@@ -213,7 +213,6 @@ namespace IdaServer
         {
             rettigheter copy = Clone(r);
             copy.id.dokumentId = dokumentId;
-            copy.metaVersjon = -1;
             return Save(docRights, copy);
         }
 
