@@ -854,7 +854,7 @@ namespace IdaServer
 
         public miniatyr[] hentMiniatyrBilder(hentMiniatyrBilder r)
         {
-            return r.dokumentId.Where(id => NewestFile(id) != null).Select(id => new miniatyr { dokumentId = id, bilde = NewestFile(id) }).ToArray();
+            return r.dokumentId.Select(id => new miniatyr { dokumentId = id, bilde = NewestFile(id) }).Where(m => m.bilde != null).ToArray();
         }
     }
 }
