@@ -874,7 +874,7 @@ namespace norlalix.ida.client
         /// <param name="versjonsId">Hvilken versjon av dokumentet som skal vises</param>
         public void DownloadFile(string fileName, int dokumentId, int versjonsId)
         {
-            string url = String.Format("{0}{1}?brukerId={2}&dokumentId={3}&versjonsId={4}", BaseURI, DownloadURI, tripleDES.EncrypStringBase64(ClientAccess.BrukerId), dokumentId, versjonsId);
+            string url = String.Format("{0}{1}?brukerId={2}&dokumentId={3}&versjonsId={4}", BaseURI, DownloadURI, Uri.EscapeDataString(tripleDES.EncrypStringBase64(ClientAccess.BrukerId)), dokumentId, versjonsId);
             Stream source = null;
             Stream target = null;
             using (WebClient webClient = new WebClient())
@@ -922,7 +922,7 @@ namespace norlalix.ida.client
                 querystr = "?";
                 foreach (string key in querystring.Keys)
                 {
-                    querystr = querystr + key + "=" + querystring.Get(key) + "&";
+                    querystr = querystr + key + "=" + Uri.EscapeDataString(querystring.Get(key)) + "&";
                 }
 
                 strUrl = strUrl + querystr;

@@ -396,6 +396,18 @@ public class JobTests
         Client.DownloadFile(hentet, d.dokumentId, d.versjonsId);
         Assert.Equal(innhold, File.ReadAllBytes(hentet));
         Assert.Throws<WebException>(() => Client.DownloadFile(hentet, d.dokumentId, d.versjonsId + 1000));
+        ClientAccess.BrukerId = "hans"; // the Base64 of its encrypted form holds a '+'
+        try
+        {
+            Array.Reverse(innhold);
+            Client.UploadFile(TempFile(innhold), d.dokumentId, d.versjonsId);
+            Client.DownloadFile(hentet, d.dokumentId, d.versjonsId);
+            Assert.Equal(innhold, File.ReadAllBytes(hentet));
+        }
+        finally
+        {
+            ClientAccess.BrukerId = "";
+        }
     }
 
     [Fact]

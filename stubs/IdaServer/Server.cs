@@ -4,6 +4,7 @@
 // keeps nothing on disk.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.IO;
 using System.Net;
 using System.Reflection;
@@ -163,23 +164,15 @@ namespace IdaServer
 
         void HandleFile(HttpListenerContext context, bool upload)
         {
-            // The client does not URL-encode brukerId, so the query is read raw.
-            var query = new Dictionary<string, string>();
-            foreach (string pair in context.Request.Url.Query.TrimStart('?').Split('&'))
-            {
-                int eq = pair.IndexOf('=');
-                if (eq > 0)
-                    query[pair.Substring(0, eq)] = pair.Substring(eq + 1);
-            }
-            string brukerId;
+            NameValueCollection query = context.Request.QueryString;
             int dokumentId, versjonsId;
-            if (!query.TryGetValue("brukerId", out brukerId) || archive.Decrypt(brukerId) == null)
+            if (query["brukerId"] == null || archive.Decrypt(query["brukerId"]) == null)
             {
                 context.Response.StatusCode = 403;
                 return;
             }
-            int.TryParse(query.ContainsKey("dokumentId") ? query["dokumentId"] : "", out dokumentId);
-            int.TryParse(query.ContainsKey("versjonsId") ? query["versjonsId"] : "", out versjonsId);
+            int.TryParse(query["dokumentId"], out dokumentId);
+            int.TryParse(query["versjonsId"], out versjonsId);
             if (upload)
             {
                 archive.StoreFile(dokumentId, versjonsId, ReadFilePart(context.Request));
