@@ -27,7 +27,7 @@ namespace norlalix.ida.client
             if (list == null)
                 return false;
             bool skriv = false;
-            if (ansattnr == ID_INTERNETT_ANSATTNR || ansattnr == ID_INTRANETT_ANSATTNR)
+            if (ansatt == null || ansattnr == ID_INTERNETT_ANSATTNR || ansattnr == ID_INTRANETT_ANSATTNR)
                 return false;
             if (list.Count > 0)
             {
@@ -58,7 +58,7 @@ namespace norlalix.ida.client
             if (list == null)
                 return false;
             bool skriv = false;
-            if (ansattnr == ID_INTERNETT_ANSATTNR || ansattnr == ID_INTRANETT_ANSATTNR)
+            if (ansatt == null || ansattnr == ID_INTERNETT_ANSATTNR || ansattnr == ID_INTRANETT_ANSATTNR)
                 return false;
             if (list.Count > 0)
             {
@@ -89,7 +89,7 @@ namespace norlalix.ida.client
             if (list == null)
                 return false;
             bool skriv = false;
-            if (ansattnr == ID_INTERNETT_ANSATTNR || ansattnr == ID_INTRANETT_ANSATTNR)
+            if (ansatt == null || ansattnr == ID_INTERNETT_ANSATTNR || ansattnr == ID_INTRANETT_ANSATTNR)
                 return false;
             if (list.Count > 0)
             {
@@ -123,6 +123,7 @@ namespace norlalix.ida.client
                 if (String.IsNullOrEmpty(uid))
                     uid = "9999999999997";
                 ansattnr = int.Parse(uid.Substring(9));
+                ansatt = FinnPerson(ansattnr);
             }
         }
         /// <summary>

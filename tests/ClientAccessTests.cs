@@ -147,6 +147,11 @@ public class ClientAccessTests
         Assert.False(SkriveTilgang(context, 117, 310, "J"));
         Assert.True(SkriveTilgang(context, 0, 205, "J"));
         Assert.False(SkriveTilgang(context, 0, 206, "J"));
+        ClientAccess.UId = "1012060000117";
+        Assert.True(SkriveTilgang(context, 117, 0, "J"));
+        Assert.True(SkriveTilgang(context, 0, 206, "J"));
+        ClientAccess.UId = "1012060000555";
+        Assert.False(SkriveTilgang(context, 0, 101, "J"));
         ClientAccess.UId = "1012053109997";
         Assert.False(SkriveTilgang(context, 9997, 0, "J"));
         ClientAccess.UId = "1012053109998";
