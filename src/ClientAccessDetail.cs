@@ -219,11 +219,11 @@ namespace norlalix.ida.client
                     SettEnhetTilgang(getOrgEnhet(detalj));
                     id = getOrgEnhet(detalj);
                     break;                
-                case 9997:
+                case ClientAccess.ID_INTRANETT_ANSATTNR:
                     tilgangType = TilgangType.Ekstern;
                     fullSti = "";
                     break;
-                case 9998:
+                case ClientAccess.ID_INTERNETT_ANSATTNR:
                     tilgangType = TilgangType.Ekstern;
                     fullSti = "";
                     break;
@@ -402,7 +402,7 @@ namespace norlalix.ida.client
                     return null;
 
                 if(GruppeId == id ||    //Man skal ikke kunne endre skriverettighet fra distr. gruppe
-                    Id == 9997 || Id == 9998)  //Man skal ikke kunne endre skrive-rettighet for ekstern
+                    Id == ClientAccess.ID_INTRANETT_ANSATTNR || Id == ClientAccess.ID_INTERNETT_ANSATTNR)  //Man skal ikke kunne endre skrive-rettighet for ekstern
                     return null;
 
                 return getSkriv(detalj) == "J";
@@ -450,9 +450,9 @@ namespace norlalix.ida.client
                     {
                         case TilgangType.Ekstern:
                             ((rettigheter)detalj).fraNr = fraNr;
-                            if (this.id == 9997)
+                            if (this.id == ClientAccess.ID_INTRANETT_ANSATTNR)
                             { ((rettigheter)detalj).tilNr = 9999999999998; }
-                            else if (this.id == 9998)
+                            else if (this.id == ClientAccess.ID_INTERNETT_ANSATTNR)
                             { ((rettigheter)detalj).tilNr = 9999999999999; }
                             id.ansattnr = this.id;
                             id.orgEnhet = 0;
@@ -460,9 +460,9 @@ namespace norlalix.ida.client
                             break;
                         case TilgangType.Person:
                             int org = 0;
-                            if (this.id == 9997)
+                            if (this.id == ClientAccess.ID_INTRANETT_ANSATTNR)
                             { tilNr = 9999999999998; }
-                            else if (this.id == 9998)
+                            else if (this.id == ClientAccess.ID_INTERNETT_ANSATTNR)
                             { tilNr = 9999999999999; }
                             else
                             { SettPersonFraTil(ref fraNr, ref tilNr, ref org, this.id); }
@@ -495,9 +495,9 @@ namespace norlalix.ida.client
                     {
                         case TilgangType.Ekstern:
                             ((mappeRettigheter)detalj).fraNr = fraNr;
-                            if(this.id == 9997)
+                            if(this.id == ClientAccess.ID_INTRANETT_ANSATTNR)
                             { ((mappeRettigheter)detalj).tilNr = 9999999999998; }
-                            else if(this.id == 9998)
+                            else if(this.id == ClientAccess.ID_INTERNETT_ANSATTNR)
                             { ((mappeRettigheter)detalj).tilNr = 9999999999999; }
                             id.ansattnr = this.id;
                             id.orgEnhet = 0;
@@ -505,9 +505,9 @@ namespace norlalix.ida.client
                             break;
                         case TilgangType.Person:
                             int org = 0;
-                            if (this.id == 9997)
+                            if (this.id == ClientAccess.ID_INTRANETT_ANSATTNR)
                             { tilNr = 9999999999998; }
-                            else if (this.id == 9998)
+                            else if (this.id == ClientAccess.ID_INTERNETT_ANSATTNR)
                             { tilNr = 9999999999999; }
                             else
                             { SettPersonFraTil(ref fraNr, ref tilNr, ref org, this.id); }
@@ -539,18 +539,18 @@ namespace norlalix.ida.client
                     {
                         case TilgangType.Ekstern:
                             ((distrGrupperRettigheter)detalj).fraNr = fraNr;
-                            if(this.id == 9997)
+                            if(this.id == ClientAccess.ID_INTRANETT_ANSATTNR)
                             { ((distrGrupperRettigheter)detalj).tilNr = 9999999999998; }
-                            else if (this.id == 9998)
+                            else if (this.id == ClientAccess.ID_INTERNETT_ANSATTNR)
                             { ((distrGrupperRettigheter)detalj).tilNr = 9999999999999; }
                             id.ansattnr = this.id;
                             id.orgEnhet = 0;
                             break;
                         case TilgangType.Person:
                             int org = 0;
-                            if(this.id == 9997)
+                            if(this.id == ClientAccess.ID_INTRANETT_ANSATTNR)
                             { tilNr = 9999999999998; }
-                            else if (this.id == 9998)
+                            else if (this.id == ClientAccess.ID_INTERNETT_ANSATTNR)
                             { tilNr = 9999999999999; }
                             else
                             { SettPersonFraTil(ref fraNr, ref tilNr, ref org, this.id); }
