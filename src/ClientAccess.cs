@@ -206,7 +206,7 @@ namespace norlalix.ida.client
                     personell.AutoGenerateColumns = true;
                 }
                 personell.DataSource = value;
-                int n = (int)personell.Find("ansattnr", ansattnr);
+                int n = personell.Find("ansattnr", ansattnr);
                 if (n < 0)
                 {
                     ansatt = null;
@@ -224,7 +224,7 @@ namespace norlalix.ida.client
         {
             if (rettighetsgrupper != null)
             {
-                int n = (int)rettighetsgrupper.Find("gruppeId", id);
+                int n = rettighetsgrupper.Find("gruppeId", id);
                 if (n >= 0)
                     return (distrGrupper)rettighetsgrupper.DataSource[n];
             }
@@ -243,7 +243,7 @@ namespace norlalix.ida.client
                 List<orgEnhetSkygge> l = new List<orgEnhetSkygge>();
                 while (true)
                 {
-                    int n = (int)organisasjon.Find("id", unId);
+                    int n = organisasjon.Find("id", unId);
                     if (n < 0)
                         break;
                     Object o = organisasjon.DataSource[n];
@@ -263,7 +263,7 @@ namespace norlalix.ida.client
         {
             if (personell != null)
             {
-                int n = (int)personell.Find("ansattnr", ansattnr);
+                int n = personell.Find("ansattnr", ansattnr);
                 if (n >= 0)
                     return (person)personell.DataSource[n];
             }
@@ -278,8 +278,7 @@ namespace norlalix.ida.client
             {
                 foreach (T o in rettigheter)
                 {
-                    Object r = (Object)o;
-                    ClientAccessDetail rDetail = new ClientAccessDetail(r);
+                    ClientAccessDetail rDetail = new ClientAccessDetail(o);
                     bool found = false;
                     foreach (ClientAccessDetail rd in rview.DataSource)
                     {

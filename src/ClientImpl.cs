@@ -972,7 +972,7 @@ namespace norlalix.ida.client
             Stream requestStream = request.GetRequestStream();
             requestStream.Write(postHeaderBytes, 0, postHeaderBytes.Length);
 
-            byte[] buffer = new Byte[checked((uint)Math.Min(4096, (int)fileStream.Length))];
+            byte[] buffer = new Byte[Math.Min(4096, (int)fileStream.Length)];
             int bytesRead = 0;
             while ((bytesRead = fileStream.Read(buffer, 0, buffer.Length)) != 0)
             {
