@@ -5,7 +5,7 @@
  * same through BeginInvoke and EndInvoke. The Async overloads go through InvokeAsync and report
  * through a private completion method. Each operation keeps one SendOrPostCallback field, built on
  * the first Async call and reused after that. A completion method passes the outcome on only when
- * its one- or two-letter member is non-null.
+ * the operation's Completed event has a handler.
  */
 namespace norlalix.ida.client {
     public partial class IdaWSService : System.Web.Services.Protocols.SoapHttpClientProtocol {
