@@ -249,4 +249,7 @@ namespace norlalix.ida.client
 
     [GeneratedCode("wsdl", "2.0.50727.42")]
     public delegate void slettStandardGruppeCompletedEventHandler(Object sender, slettStandardGruppeCompletedEventArgs e);
+
+    [GeneratedCode("wsdl", "2.0.50727.42")]
+    public delegate void terminerDokumentCompletedEventHandler(object sender, terminerDokumentCompletedEventArgs e);
 }

@@ -776,4 +776,13 @@ namespace norlalix.ida.client {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.ida.norlalix/")]
     public class slettStandardGruppeResponse {
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.ida.norlalix/")]
+    public partial class terminerDokumentResponse {
+    }
 }
