@@ -80,8 +80,7 @@ public class JobTests
     [Fact]
     public void ACallWithoutAUidIsRefused()
     {
-        var proxy = new IdaWSService { Url = standIn.Url + "-ida/IdaWS" };
-        Assert.Throws<SoapException>(() => proxy.hentMapper(new hentMapper { mor = 0 }));
+        Assert.Throws<SoapException>(() => Proxy().hentMapper(new hentMapper { mor = 0 }));
     }
 
     [Fact]
