@@ -125,7 +125,8 @@ namespace IdaServer
         /// <summary>Stores a row by its whole id: a new one gets metaVersjon 1, a stored one one higher.</summary>
         static T Save<T>(List<T> rows, T row)
         {
-            int i = rows.FindIndex(r => Key(r) == Key(row));
+            string key = Key(row);
+            int i = rows.FindIndex(r => Key(r) == key);
             int version = i < 0 ? 1 : (int)Get(rows[i], "metaVersjon") + 1;
             row.GetType().GetProperty("metaVersjon").SetValue(row, version, null);
             if (i < 0)
@@ -137,7 +138,8 @@ namespace IdaServer
 
         static void Remove<T>(List<T> rows, T row)
         {
-            rows.RemoveAll(r => Key(r) == Key(row));
+            string key = Key(row);
+            rows.RemoveAll(r => Key(r) == key);
         }
 
         static bool Matches(string value, string filter)
